@@ -2,12 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using Epicor.ServiceModel.Channels;
 
 using Ice.Core;
 using Ice.Lib.Framework;
 using Ice.UI.FormFunctions;
-using Ice.UI.AddonFunctions;
 
 using Erp.Contracts;
 using Erp.Proc;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Ice.Lib.Framework;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Ice.Lib.ExceptionWrapper;
 
 namespace Ice.Lib.App
 {

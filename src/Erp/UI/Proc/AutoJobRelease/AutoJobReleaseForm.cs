@@ -8,11 +8,7 @@ using Ice;
 using Ice.UI.FormFunctions;
 using Ice.Lib;
 using Ice.Lib.Framework;
-using Ice.Lib.ExtendedProperties;
-using Ice.Lib.Customization;
 using Ice.Lib.Searches;
-using Ice.Lib.Dashboards;
-using Ice.BO;
 using Ice.Common;
 using Ice.Core;
 using Erp.BO;
@@ -70,6 +66,10 @@ namespace Erp.UI.Proc.AutoJobRelease {
             trans = (Transaction)iTrans;
             trans.StatusPanel = this.baseStatusBar.Panels["sbpStatus"];
             base.SetupToolbarImages(baseToolbarsManager);
+            trans.partGrid = mainPanel1.filterPanel1.partPanel1.grdPartList;
+            trans.partButton = mainPanel1.filterPanel1.partPanel1.btnPartList;
+            trans.plantGrid = mainPanel1.filterPanel1.plantPanel1.grdPlant;
+            trans.plantButton = mainPanel1.filterPanel1.plantPanel1.btnPlantList;
             
             // The four filter grids share the insert, key and after-delete handlers. Only the part
             // and plant grids also get the before-delete handler, which sends their deletes

@@ -1,5 +1,4 @@
 using Ice.Lib.Framework;
-using Ice.Lib.ExtendedProps;
 
 namespace Erp.UI.Proc.AutoJobRelease
 {

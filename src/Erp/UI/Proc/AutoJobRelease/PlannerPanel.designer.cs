@@ -2,18 +2,10 @@ namespace Erp.UI.Proc.AutoJobRelease
 {
    using Ice;
    using Ice.Lib;
-   using Ice.Lib.Customization;
-   using Ice.Lib.ExtendedProps;
    using Ice.Lib.Framework;
    using Ice.Lib.Searches;
-   using Ice.Bpm;
    using Ice.Core;
-   using Ice.BO;
-   using Ice.Data;
    using Ice.UI.FormFunctions;
-   using Ice.Assemblies;
-   using Ice.Tablesets;
-   using Ice.Services;
    using System.Collections.Generic;
    using System.ComponentModel;
    using System.Data;

@@ -2,16 +2,11 @@ using System;
 using System.Diagnostics;
 using System.Data;
 using System.Collections;
-using Epicor.ServiceModel.Channels;
 using Ice.Core;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.BO;
 using Ice.UI.FormFunctions;
 using Ice.Lib;
-using Ice.Lib.ExtendedProps;
-using Ice.Lib.Customization;
-using Ice.Lib.BusinessCustomization;
 using Ice.Lib.Report;
 using Infragistics.Win.UltraWinToolbars;
 namespace Erp.UI.Proc.AutoJobRelease

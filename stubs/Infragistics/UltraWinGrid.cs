@@ -1,0 +1,356 @@
+// Stand-in for the Infragistics WinForms controls used by the plug-in: the UltraWinGrid grid and
+// combo (UltraGrid, UltraCombo and their layout, band and column settings), replaced by a
+// DataGridView and a ComboBox.
+
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum HeaderClickAction
+    {
+        Default,
+        SortSingle
+    }
+
+    public enum ViewStyle
+    {
+        SingleBand
+    }
+
+    public enum ViewStyleBand
+    {
+        Horizontal
+    }
+
+    public enum UltraComboStyle
+    {
+        DropDown,
+        DropDownList
+    }
+
+    public delegate void BeforeRowInsertEventHandler(object sender, BeforeRowInsertEventArgs e);
+
+    public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
+
+    public class BeforeRowInsertEventArgs : CancelEventArgs
+    {
+    }
+
+    public class BeforeRowsDeletedEventArgs : CancelEventArgs
+    {
+        public BeforeRowsDeletedEventArgs(bool displayPromptMsg)
+        {
+            DisplayPromptMsg = displayPromptMsg;
+        }
+
+        public bool DisplayPromptMsg { get; set; }
+    }
+
+    public class UltraGridOverride
+    {
+        public HeaderClickAction HeaderClickAction { get; set; }
+        public UIElementBorderStyle BorderStyleCell { get; set; }
+        public UIElementBorderStyle BorderStyleRow { get; set; }
+    }
+
+    /// <summary>Layout of a grid or combo; only its first band's columns are used.</summary>
+    public class UltraGridLayout
+    {
+        public List<UltraGridBand> BandsSerializer { get; } = new List<UltraGridBand>();
+        public int MaxBandDepth { get; set; }
+        public UltraGridOverride Override { get; } = new UltraGridOverride();
+        public ViewStyle ViewStyle { get; set; }
+        public ViewStyleBand ViewStyleBand { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+    }
+
+    public class UltraGridBand
+    {
+        public UltraGridBand(string key, int parentIndex)
+        {
+            Key = key;
+        }
+
+        public string Key { get; }
+        public UltraGridColumnsCollection Columns { get; } = new UltraGridColumnsCollection();
+        public bool ColHeadersVisible { get; set; } = true;
+        public UltraGridOverride Override { get; } = new UltraGridOverride();
+    }
+
+    public class UltraGridColumnsCollection : List<UltraGridColumn>
+    {
+        public void AddRange(object[] columns)
+        {
+            AddRange(columns.Cast<UltraGridColumn>());
+        }
+    }
+
+    public class UltraGridColumnHeader
+    {
+        public int VisiblePosition { get; set; }
+    }
+
+    public class UltraGridColumn
+    {
+        public UltraGridColumn(string key)
+        {
+            Key = key;
+        }
+
+        public string Key { get; }
+        public AutoCompleteMode AutoCompleteMode { get; set; }
+        public UltraGridColumnHeader Header { get; } = new UltraGridColumnHeader();
+        public bool Hidden { get; set; }
+        public int Width { get; set; }
+    }
+
+    /// <summary>The grid's selection: Rows are the grid's selected rows.</summary>
+    public class Selected
+    {
+        private readonly DataGridView grid;
+
+        internal Selected(DataGridView grid)
+        {
+            this.grid = grid;
+        }
+
+        public DataGridViewSelectedRowCollection Rows
+        {
+            get { return grid.SelectedRows; }
+        }
+    }
+
+    /// <summary>
+    /// A DataGridView showing its data source's rows with the first band's column settings.
+    /// Insert adds a row and Delete deletes the selected rows, each after a cancelable event.
+    /// </summary>
+    public class UltraGrid : DataGridView
+    {
+        public UltraGrid()
+        {
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            MultiSelect = true;
+            Selected = new Selected(this);
+            // A value the data layer refuses puts the cell back to the row's value, without a dialog.
+            DataError += (sender, e) =>
+            {
+                e.ThrowException = false;
+                e.Cancel = false;
+                CancelEdit();
+            };
+        }
+
+        public event BeforeRowInsertEventHandler BeforeRowInsert;
+        public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+        public event EventHandler AfterRowsDeleted;
+
+        public UltraGridLayout DisplayLayout { get; } = new UltraGridLayout();
+        public Selected Selected { get; }
+
+        /// <summary>Deletes the selected rows from the data source unless BeforeRowsDeleted cancels.</summary>
+        public void DeleteSelectedRows(bool displayPrompt)
+        {
+            if (SelectedRows.Count == 0)
+            {
+                return;
+            }
+            BeforeRowsDeletedEventArgs e = new BeforeRowsDeletedEventArgs(displayPrompt);
+            BeforeRowsDeleted?.Invoke(this, e);
+            if (e.Cancel)
+            {
+                return;
+            }
+            foreach (DataRowView row in SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).OfType<DataRowView>().ToList())
+            {
+                row.Delete();
+            }
+            AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (!IsCurrentCellInEditMode && e.Modifiers == Keys.None)
+            {
+                if (e.KeyCode == Keys.Insert)
+                {
+                    InsertRow();
+                    e.Handled = true;
+                }
+                else if (e.KeyCode == Keys.Delete)
+                {
+                    DeleteSelectedRows(true);
+                    e.Handled = true;
+                }
+            }
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            base.OnDataBindingComplete(e);
+            ApplyBand();
+        }
+
+        private void InsertRow()
+        {
+            BeforeRowInsertEventArgs e = new BeforeRowInsertEventArgs();
+            BeforeRowInsert?.Invoke(this, e);
+            if (e.Cancel || DataSource == null)
+            {
+                return;
+            }
+            CurrencyManager manager = (CurrencyManager)BindingContext[DataSource, DataMember];
+            manager.AddNew();
+            manager.EndCurrentEdit();
+        }
+
+        /// <summary>Gives the generated columns the first band's Hidden, VisiblePosition and Width.</summary>
+        private void ApplyBand()
+        {
+            if (DisplayLayout.BandsSerializer.Count == 0)
+            {
+                return;
+            }
+            UltraGridBand band = DisplayLayout.BandsSerializer[0];
+            ColumnHeadersVisible = band.ColHeadersVisible;
+            foreach (UltraGridColumn column in band.Columns.OrderBy(c => c.Header.VisiblePosition))
+            {
+                if (!Columns.Contains(column.Key))
+                {
+                    continue;
+                }
+                DataGridViewColumn target = Columns[column.Key];
+                target.Visible = !column.Hidden;
+                target.DisplayIndex = Math.Min(column.Header.VisiblePosition, Columns.Count - 1);
+                if (column.Width > 0)
+                {
+                    target.Width = column.Width;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// A ComboBox over DataSource/DisplayMember/ValueMember whose Value is the selected item's
+    /// value member. Binding a list keeps the current Value instead of selecting the first item.
+    /// </summary>
+    public class UltraCombo : ComboBox, ISupportInitialize
+    {
+        private object value;
+        private bool keeping;
+
+        public event EventHandler ValueChanged;
+
+        public new AutoCompleteMode AutoCompleteMode { get; set; }
+
+        public new UltraComboStyle DropDownStyle
+        {
+            get
+            {
+                return base.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown;
+            }
+            set
+            {
+                base.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+            }
+        }
+
+        public UltraGridLayout DisplayLayout { get; } = new UltraGridLayout();
+
+        /// <summary>The selected item's value; a value not in the list, null or DBNull clears the selection.</summary>
+        public object Value
+        {
+            get
+            {
+                return SelectedIndex < 0 ? null : FilterItemOnProperty(SelectedItem, ValueMember);
+            }
+            set
+            {
+                int index = -1;
+                if (value != null && !(value is DBNull))
+                {
+                    string text = Convert.ToString(value, CultureInfo.InvariantCulture);
+                    for (int i = 0; i < Items.Count && index < 0; i++)
+                    {
+                        if (Convert.ToString(FilterItemOnProperty(Items[i], ValueMember), CultureInfo.InvariantCulture) == text)
+                        {
+                            index = i;
+                        }
+                    }
+                }
+                SelectedIndex = index;
+                RaiseValueChanged();
+            }
+        }
+
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (!keeping)
+            {
+                RaiseValueChanged();
+            }
+        }
+
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            KeepValue(() => base.OnDataSourceChanged(e));
+        }
+
+        protected override void OnDisplayMemberChanged(EventArgs e)
+        {
+            KeepValue(() => base.OnDisplayMemberChanged(e));
+        }
+
+        protected override void OnValueMemberChanged(EventArgs e)
+        {
+            KeepValue(() => base.OnValueMemberChanged(e));
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            KeepValue(() => base.OnBindingContextChanged(e));
+        }
+
+        /// <summary>Runs a change of the bound list, then selects the item holding the previous Value again.</summary>
+        private void KeepValue(Action change)
+        {
+            keeping = true;
+            try
+            {
+                change();
+            }
+            finally
+            {
+                keeping = false;
+            }
+            Value = value;
+        }
+
+        private void RaiseValueChanged()
+        {
+            object current = Value;
+            if (!Equals(current, value))
+            {
+                value = current;
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+    }
+}

@@ -1,0 +1,168 @@
+// Stand-in for the Infragistics WinForms controls used by the plug-in: the UltraWinStatusBar
+// status bar and its keyed panels, replaced by a StatusStrip with one label per panel.
+
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinStatusBar
+{
+    public enum PanelSizingMode
+    {
+        Automatic,
+        Spring
+    }
+
+    public enum PanelStyle
+    {
+        Text,
+        Date,
+        Time
+    }
+
+    /// <summary>A panel of the bar, shown by its label; Date and Time panels show the current date or time.</summary>
+    public class UltraStatusPanel
+    {
+        private string text;
+        private PanelStyle style;
+        private PanelSizingMode sizingMode;
+
+        internal ToolStripStatusLabel Label { get; } = new ToolStripStatusLabel();
+
+        public string Key
+        {
+            get { return Label.Name; }
+            set { Label.Name = value; }
+        }
+
+        public string Text
+        {
+            get
+            {
+                return text;
+            }
+            set
+            {
+                text = value;
+                Refresh();
+            }
+        }
+
+        public PanelStyle Style
+        {
+            get
+            {
+                return style;
+            }
+            set
+            {
+                style = value;
+                Refresh();
+            }
+        }
+
+        public PanelSizingMode SizingMode
+        {
+            get
+            {
+                return sizingMode;
+            }
+            set
+            {
+                sizingMode = value;
+                Label.Spring = value == PanelSizingMode.Spring;
+            }
+        }
+
+        public int Width
+        {
+            get { return Label.Width; }
+            set { Label.Width = value; }
+        }
+
+        internal void Refresh()
+        {
+            Label.Text = style == PanelStyle.Date ? DateTime.Now.ToShortDateString()
+                : style == PanelStyle.Time ? DateTime.Now.ToShortTimeString()
+                : text;
+        }
+    }
+
+    public class UltraStatusPanelsCollection
+    {
+        private readonly UltraStatusBar bar;
+        private readonly List<UltraStatusPanel> panels = new List<UltraStatusPanel>();
+
+        internal UltraStatusPanelsCollection(UltraStatusBar bar)
+        {
+            this.bar = bar;
+        }
+
+        /// <summary>The panel with that key, or null.</summary>
+        public UltraStatusPanel this[string key]
+        {
+            get { return panels.Find(p => p.Key == key); }
+        }
+
+        internal IEnumerable<UltraStatusPanel> All
+        {
+            get { return panels; }
+        }
+
+        public void AddRange(UltraStatusPanel[] newPanels)
+        {
+            foreach (UltraStatusPanel panel in newPanels)
+            {
+                panels.Add(panel);
+                bar.Items.Add(panel.Label);
+            }
+        }
+    }
+
+    /// <summary>A StatusStrip whose panels are labels; Date and Time panels are refreshed every second.</summary>
+    public class UltraStatusBar : StatusStrip, ISupportInitialize
+    {
+        private readonly Timer clock = new Timer { Interval = 1000 };
+
+        public UltraStatusBar()
+        {
+            Panels = new UltraStatusPanelsCollection(this);
+            clock.Tick += (sender, e) =>
+            {
+                foreach (UltraStatusPanel panel in Panels.All)
+                {
+                    if (panel.Style != PanelStyle.Text)
+                    {
+                        panel.Refresh();
+                    }
+                }
+            };
+        }
+
+        public UltraStatusPanelsCollection Panels { get; }
+
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            clock.Start();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                clock.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
