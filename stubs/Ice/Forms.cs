@@ -5,6 +5,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Ice.Lib.Searches;
 using Infragistics.Win.UltraWinDock;
@@ -408,13 +409,15 @@ namespace Ice.Lib.Framework
                 CboTokenDate.SelectedValue = Convert.ToString(view.GetValue(tokenColumn));
                 refreshing = false;
             };
-            picker.ValueChanged += (s, e) =>
+            EventHandler dateChanged = (s, e) =>
             {
                 if (!refreshing)
                 {
                     view.SetValue(column, picker.Checked ? (object)picker.Value.Date : DBNull.Value);
                 }
             };
+            picker.ValueChanged += dateChanged;
+            picker.Validated += dateChanged;
             CboTokenDate.SelectedIndexChanged += (s, e) =>
             {
                 if (!refreshing && CboTokenDate.SelectedValue != null)
@@ -447,6 +450,14 @@ namespace Ice.Lib.Framework
         {
             DataSource = view.dataView;
             Enter += (s, e) => trans.LastView = view;
+            view.EpiViewNotification += (v, a) =>
+            {
+                DataGridViewCell cell = v.HasRow && v.Row < Rows.Count ? Rows[v.Row].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible) : null;
+                if (cell != null && CurrentCell != cell)
+                {
+                    CurrentCell = cell;
+                }
+            };
             CurrentCellChanged += (s, e) =>
             {
                 if (CurrentCell != null)
