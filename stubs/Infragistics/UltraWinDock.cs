@@ -121,7 +121,7 @@ namespace Infragistics.Win.UltraWinDock
                 foreach (DockAreaPane area in DockAreas)
                 {
                     List<DockableControlPane> panes = area.Panes.OfType<DockableControlPane>().ToList();
-                    DockableControlPane selected = panes.FirstOrDefault(p => p.Page != null && ((TabControl)p.Page.Parent).SelectedTab == p.Page);
+                    DockableControlPane selected = panes.FirstOrDefault(p => p.Page?.Parent is TabControl tabs && tabs.SelectedTab == p.Page);
                     if (panes.Count > 0)
                     {
                         return selected ?? panes[0];

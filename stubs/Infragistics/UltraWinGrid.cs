@@ -127,13 +127,19 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>
-    /// A DataGridView showing its data source's rows with the first band's column settings.
-    /// Insert adds a row and Delete deletes the selected rows, each after a cancelable event.
+    /// A DataGridView showing its data source's rows in columns it makes itself, in the first
+    /// band's VisiblePosition order with the band's Hidden and Width. Insert adds a row and Delete
+    /// deletes the selected rows, each after a cancelable event.
     /// </summary>
     public class UltraGrid : DataGridView
     {
+        private CurrencyManager manager;
+        private bool makingColumns;
+
         public UltraGrid()
         {
+            // Mono moves columns wrongly by DisplayIndex, so the columns are made in display order.
+            AutoGenerateColumns = false;
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
@@ -144,7 +150,16 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 e.ThrowException = false;
                 e.Cancel = false;
-                CancelEdit();
+                if (IsCurrentCellInEditMode)
+                {
+                    // The edit box goes with the edit; the grid keeps the keyboard.
+                    bool focused = ContainsFocus;
+                    CancelEdit();
+                    if (focused)
+                    {
+                        Focus();
+                    }
+                }
             };
         }
 
@@ -196,44 +211,104 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
             base.OnDataBindingComplete(e);
-            ApplyBand();
+            WatchList();
+            if (!makingColumns)
+            {
+                MakeColumns();
+            }
+        }
+
+        /// <summary>Listens to the bound list after the grid's own handler (each binding subscribes again last).</summary>
+        private void WatchList()
+        {
+            if (manager != null)
+            {
+                manager.ListChanged -= OnListChanged;
+            }
+            manager = DataSource == null || BindingContext == null ? null : (CurrencyManager)BindingContext[DataSource, DataMember];
+            if (manager != null)
+            {
+                manager.ListChanged += OnListChanged;
+            }
+        }
+
+        /// <summary>
+        /// Mono's DataView reports a new row again when it is committed and Mono's grid then shows
+        /// it twice; reloading the rows puts the grid back in step with the list.
+        /// </summary>
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemAdded && Rows.Count > manager.Count)
+            {
+                int position = manager.Position;
+                manager.Refresh();
+                manager.Position = position;
+            }
+        }
+
+        /// <summary>
+        /// Makes a column for each field of the bound list unless the columns already show those
+        /// fields: band columns first by VisiblePosition, with their Hidden and Width, then the rest.
+        /// </summary>
+        private void MakeColumns()
+        {
+            PropertyDescriptor[] fields = manager == null ? new PropertyDescriptor[0] : manager.GetItemProperties().Cast<PropertyDescriptor>().ToArray();
+            if (new HashSet<string>(Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName)).SetEquals(fields.Select(f => f.Name)))
+            {
+                return;
+            }
+            UltraGridBand band = DisplayLayout.BandsSerializer.FirstOrDefault();
+            List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
+            foreach (PropertyDescriptor field in fields.OrderBy(f => band?.Columns.Find(c => c.Key == f.Name)?.Header.VisiblePosition ?? int.MaxValue))
+            {
+                UltraGridColumn setting = band?.Columns.Find(c => c.Key == field.Name);
+                DataGridViewColumn column = field.PropertyType == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                column.Name = field.Name;
+                column.DataPropertyName = field.Name;
+                column.HeaderText = field.DisplayName;
+                column.Visible = setting == null || !setting.Hidden;
+                if (setting != null && setting.Width > 0)
+                {
+                    column.Width = setting.Width;
+                }
+                columns.Add(column);
+            }
+            makingColumns = true;
+            try
+            {
+                CurrentCell = null;
+                Columns.Clear();
+                Columns.AddRange(columns.ToArray());
+                ColumnHeadersVisible = band == null || band.ColHeadersVisible;
+                if (manager != null && Rows.Count != manager.Count)
+                {
+                    // Mono drops the rows with the old columns; reloading brings them back.
+                    manager.Refresh();
+                }
+            }
+            finally
+            {
+                makingColumns = false;
+            }
         }
 
         private void InsertRow()
         {
             BeforeRowInsertEventArgs e = new BeforeRowInsertEventArgs();
             BeforeRowInsert?.Invoke(this, e);
-            if (e.Cancel || DataSource == null)
+            if (e.Cancel || manager == null)
             {
                 return;
             }
-            CurrencyManager manager = (CurrencyManager)BindingContext[DataSource, DataMember];
             manager.AddNew();
-            manager.EndCurrentEdit();
-        }
-
-        /// <summary>Gives the generated columns the first band's Hidden, VisiblePosition and Width.</summary>
-        private void ApplyBand()
-        {
-            if (DisplayLayout.BandsSerializer.Count == 0)
+            try
             {
-                return;
+                manager.EndCurrentEdit();
             }
-            UltraGridBand band = DisplayLayout.BandsSerializer[0];
-            ColumnHeadersVisible = band.ColHeadersVisible;
-            foreach (UltraGridColumn column in band.Columns.OrderBy(c => c.Header.VisiblePosition))
+            catch (DataException)
             {
-                if (!Columns.Contains(column.Key))
-                {
-                    continue;
-                }
-                DataGridViewColumn target = Columns[column.Key];
-                target.Visible = !column.Hidden;
-                target.DisplayIndex = Math.Min(column.Header.VisiblePosition, Columns.Count - 1);
-                if (column.Width > 0)
-                {
-                    target.Width = column.Width;
-                }
+                // The table refuses an empty row (a key is required), so none is added.
+                manager.CancelCurrentEdit();
             }
         }
     }
@@ -286,7 +361,17 @@ namespace Infragistics.Win.UltraWinGrid
                         }
                     }
                 }
-                SelectedIndex = index;
+                // A bound ComboBox may take -1 back to its list position on the first try.
+                keeping = true;
+                try
+                {
+                    SelectedIndex = index;
+                    SelectedIndex = index;
+                }
+                finally
+                {
+                    keeping = false;
+                }
                 RaiseValueChanged();
             }
         }

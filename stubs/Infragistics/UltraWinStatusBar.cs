@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinStatusBar
@@ -28,7 +29,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         private PanelStyle style;
         private PanelSizingMode sizingMode;
 
-        internal ToolStripStatusLabel Label { get; } = new ToolStripStatusLabel();
+        internal ToolStripStatusLabel Label { get; } = new ToolStripStatusLabel { TextAlign = ContentAlignment.MiddleLeft };
 
         public string Key
         {
