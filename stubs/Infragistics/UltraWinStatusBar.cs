@@ -82,7 +82,7 @@ namespace Infragistics.Win.UltraWinStatusBar
             set { Label.Width = value; }
         }
 
-        internal void Refresh()
+        private void Refresh()
         {
             Label.Text = style == PanelStyle.Date ? DateTime.Now.ToShortDateString()
                 : style == PanelStyle.Time ? DateTime.Now.ToShortTimeString()
@@ -106,11 +106,6 @@ namespace Infragistics.Win.UltraWinStatusBar
             get { return panels.Find(p => p.Key == key); }
         }
 
-        internal IEnumerable<UltraStatusPanel> All
-        {
-            get { return panels; }
-        }
-
         public void AddRange(UltraStatusPanel[] newPanels)
         {
             foreach (UltraStatusPanel panel in newPanels)
@@ -121,24 +116,12 @@ namespace Infragistics.Win.UltraWinStatusBar
         }
     }
 
-    /// <summary>A StatusStrip whose panels are labels; Date and Time panels are refreshed every second.</summary>
+    /// <summary>A StatusStrip whose panels are labels.</summary>
     public class UltraStatusBar : StatusStrip, ISupportInitialize
     {
-        private readonly Timer clock = new Timer { Interval = 1000 };
-
         public UltraStatusBar()
         {
             Panels = new UltraStatusPanelsCollection(this);
-            clock.Tick += (sender, e) =>
-            {
-                foreach (UltraStatusPanel panel in Panels.All)
-                {
-                    if (panel.Style != PanelStyle.Text)
-                    {
-                        panel.Refresh();
-                    }
-                }
-            };
         }
 
         public UltraStatusPanelsCollection Panels { get; }
@@ -149,21 +132,6 @@ namespace Infragistics.Win.UltraWinStatusBar
 
         void ISupportInitialize.EndInit()
         {
-        }
-
-        protected override void OnHandleCreated(EventArgs e)
-        {
-            base.OnHandleCreated(e);
-            clock.Start();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                clock.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }
