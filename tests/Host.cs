@@ -66,6 +66,16 @@ namespace AutoJobRelease.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// The site rows the site grid draws with the Filter and Site tabs in front.
+        /// </summary>
+        public int SitesShown()
+        {
+            Tab("filter");
+            Tab("plant");
+            return Get<DataGridView>("grdPlant").DisplayedRowCount(true);
+        }
+
         public void Tool(string key)
         {
             ToolStripItem item = Items(Form).First(i => i.Name == key);

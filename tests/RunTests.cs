@@ -51,7 +51,7 @@ namespace AutoJobRelease.Tests
             using (Host host = new Host())
             {
                 dir = host.Dir;
-                host.Pick("plant", "btnPlantList", "WEST");
+                host.Pick("plant", "btnPlantList", "MAIN", "WEST");
                 host.Pick("prodGrup", "btnProdGrupList", "HYD");
                 host.Pick("planner", "btnPlannerList", "ANNA", "BOB");
                 host.Pick("part", "btnPartList", "VALV-400");
@@ -62,7 +62,7 @@ namespace AutoJobRelease.Tests
             using (Host host = new Host(new ReportArgs { agentID = "SystemTaskAgent", angetSchedNum = 1, agentTaskNum = 1 }, dir))
             {
                 Assert.Equal(1, host.Params["AgentTaskNum"]);
-                Assert.Equal("WEST", host.Rows("grdPlant")[0]["Plant"]);
+                Assert.Equal(2, host.SitesShown());
                 Assert.Equal("Hydraulics", host.Rows("grdProdGrup")[0]["Description"]);
                 Assert.Equal(2, host.Rows("grdPlanner").Count);
                 Assert.Equal("VALV-400", host.Rows("grdPartList")[0]["PartNum"]);
@@ -79,7 +79,7 @@ namespace AutoJobRelease.Tests
             using (Host host = new Host())
             {
                 dir = host.Dir;
-                host.Pick("plant", "btnPlantList", "MAIN");
+                host.Pick("plant", "btnPlantList", "MAIN", "WEST");
                 host.Params["LogFile"] = "task.log";
                 host.Tool("ProcessTool");
                 Assert.Empty(host.Jobs().Select("JobReleased AND JobNum <> 'J1006'"));
@@ -87,8 +87,9 @@ namespace AutoJobRelease.Tests
             using (Host host = new Host(new ProcessArgs { processCompany = "C1", processSystemCode = "Erp", processID = "Erp.UIProc.AutoJobRelease", taskNum = 1 }, dir))
             {
                 Assert.Equal("task.log", host.Get<TextBox>("txtLog").Text);
-                Assert.Equal("MAIN", host.Params["PlantList"]);
+                Assert.Equal("MAIN~WEST", host.Params["PlantList"]);
                 Assert.Equal("Main Site", host.Rows("grdPlant")[0]["Name"]);
+                Assert.Equal(2, host.SitesShown());
                 Assert.Equal("Some Selected", host.Get<TextBox>("txtPlant").Text);
             }
         }

@@ -208,6 +208,24 @@ namespace Infragistics.Win.UltraWinGrid
             base.OnKeyDown(e);
         }
 
+        /// <summary>
+        /// Mono's grid keeps the offset it scrolled to while it was small (in a tab not yet shown)
+        /// when it grows, and then draws from a row and column past the ones it holds; once all
+        /// rows or all columns fit, it scrolls back to the start.
+        /// </summary>
+        protected override void OnResize(EventArgs e)
+        {
+            if (Rows.GetRowsHeight(DataGridViewElementStates.Visible) <= ClientSize.Height - ColumnHeadersHeight)
+            {
+                VerticalScrollBar.Value = 0;
+            }
+            if (Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) <= ClientSize.Width - RowHeadersWidth)
+            {
+                HorizontalScrollBar.Value = 0;
+            }
+            base.OnResize(e);
+        }
+
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
             base.OnDataBindingComplete(e);
