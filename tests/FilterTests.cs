@@ -42,7 +42,8 @@ namespace AutoJobRelease.Tests
                 Assert.Equal("GEAR-200", host.Rows("grdPartList")[0]["PartNum"]);
 
                 host.Tab("prodGrup");
-                Host.Key(host.Get<DataGridView>("grdProdGrup"), Keys.Insert);
+                host.Get<DataGridView>("grdProdGrup").Focus();
+                host.Press(Keys.Insert);
                 Assert.Single(host.Get<DataGridView>("grdProdGrup").Rows);
             }
         }
@@ -52,12 +53,20 @@ namespace AutoJobRelease.Tests
         {
             using (Host host = new Host())
             {
-                host.Pick("plant", "btnPlantList", "EAST", "WEST");
+                host.Pick("plant", "btnPlantList", "MAIN", "EAST", "WEST");
+                Host.Click(host.Get<DataGridView>("grdPlant"), 0, "Name");
+                host.Press(Keys.Delete);
                 host.Select("grdPlant", 0);
                 host.Tool("DeleteTool");
 
-                host.Pick("prodGrup", "btnProdGrupList", "ASSY", "HYD");
-                Host.Key(host.Select("grdProdGrup", 0), Keys.Delete);
+                // A key press after an edit cancelled with Escape still deletes the clicked row.
+                host.Pick("prodGrup", "btnProdGrupList", "ASSY", "MACH", "HYD");
+                DataGridView groups = host.Get<DataGridView>("grdProdGrup");
+                Host.Click(groups, 0, "ProdCode");
+                host.Press(Keys.F2);
+                host.Press(Keys.Escape);
+                Host.Click(groups, 1, "Description");
+                host.Press(Keys.Delete);
 
                 host.Pick("part", "btnPartList", "BRK-100", "PUMP-300");
                 host.Select("grdPartList", 1);
@@ -65,7 +74,7 @@ namespace AutoJobRelease.Tests
 
                 host.Tool("GenerateTool");
                 Assert.Equal("WEST", host.Params["PlantList"]);
-                Assert.Equal("HYD", host.Params["ProdGrupList"]);
+                Assert.Equal("ASSY~HYD", host.Params["ProdGrupList"]);
                 Assert.Equal("BRK-100", host.Params["PartList"]);
             }
         }

@@ -127,9 +127,38 @@ namespace AutoJobRelease.Tests
             return view;
         }
 
-        public static void Key(Control control, Keys key)
+        /// <summary>
+        /// Clicks a cell as the mouse does: the button messages go to the grid.
+        /// </summary>
+        public static void Click(DataGridView grid, int row, string column)
         {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
+            int point = ((cell.Top + cell.Height / 2) << 16) | (cell.Left + cell.Width / 2);
+            Send(grid, 0x201, 1, point);
+            Send(grid, 0x202, 0, point);
+        }
+
+        /// <summary>
+        /// Presses a key as the keyboard does: it goes to the control that has the focus, if any.
+        /// </summary>
+        public void Press(Keys key)
+        {
+            Control focused = Find<Control>(Form, c => c.Focused);
+            if (focused != null)
+            {
+                Message message = Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+                if (focused.PreProcessControlMessage(ref message) != PreProcessControlState.MessageProcessed)
+                {
+                    Send(focused, 0x100, (int)key, 0);
+                }
+            }
+            Application.DoEvents();
+        }
+
+        private static void Send(Control control, int msg, int wParam, int lParam)
+        {
+            Message message = Message.Create(control.Handle, msg, (IntPtr)wParam, (IntPtr)lParam);
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { message });
             Application.DoEvents();
         }
 

@@ -190,6 +190,16 @@ namespace Infragistics.Win.UltraWinGrid
             AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// A click gives the grid the keyboard, also when Mono has not given the form its focus
+        /// back after a dialog closed, so that Delete and Insert reach the grid.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            Focus();
+            base.OnMouseDown(e);
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (!IsCurrentCellInEditMode && e.Modifiers == Keys.None)
