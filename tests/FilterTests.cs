@@ -76,6 +76,17 @@ namespace AutoJobRelease.Tests
                 Assert.Equal("WEST", host.Params["PlantList"]);
                 Assert.Equal("ASSY~HYD", host.Params["ProdGrupList"]);
                 Assert.Equal("BRK-100", host.Params["PartList"]);
+
+                // Emptied grids no longer narrow the next run.
+                host.Tab("plant");
+                Host.Click(host.Get<DataGridView>("grdPlant"), 0, "Name");
+                host.Press(Keys.Delete);
+                host.Tab("part");
+                host.Select("grdPartList", 0);
+                host.Trans.DeleteParts();
+                host.Tool("GenerateTool");
+                Assert.Equal("", host.Params["PlantList"]);
+                Assert.Equal("", host.Params["PartList"]);
             }
         }
     }

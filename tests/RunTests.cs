@@ -69,6 +69,12 @@ namespace AutoJobRelease.Tests
                 Assert.Equal("Some Selected", host.Get<TextBox>("txtPlanner").Text);
                 Assert.False(host.Get<EpiUltraCombo>("cboSchedule").Enabled);
                 Assert.True(host.Get<CheckBox>("chkRecurring").Enabled);
+
+                // A fresh adapter, with no parameter row yet, takes the agent's row too.
+                Erp.Adapters.AutoJobReleaseAdapter adapter = new Erp.Adapters.AutoJobReleaseAdapter(host.Trans);
+                adapter.BOConnect();
+                adapter.GetParamsFromAgent("SystemTaskAgent", 1, 1);
+                Assert.Equal("VALV-400", adapter.ReportData.AutoJobRelease.Rows[0]["PartList"]);
             }
         }
 

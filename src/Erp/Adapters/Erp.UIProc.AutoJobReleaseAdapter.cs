@@ -137,8 +137,8 @@ namespace Erp.Adapters
                 {
                     //Clear off any old data to make room for the new merge
                     reportData.Clear();
-                    reportData.Merge(rptDataSet, false, MissingSchemaAction.Ignore);
                 }
+                reportData.Merge(rptDataSet, false, MissingSchemaAction.Ignore);
             }
             catch
             {

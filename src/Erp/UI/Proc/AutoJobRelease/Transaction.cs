@@ -80,8 +80,7 @@ namespace Erp.UI.Proc.AutoJobRelease
         }
         #region filters
         /// <summary>
-        /// True only when at least one part row is in the grid. preSubmit writes PartList into the
-        /// parameters only in that case.
+        /// True only when at least one part row is in the grid.
         /// </summary>
         public bool partSelected
         {
@@ -741,8 +740,7 @@ namespace Erp.UI.Proc.AutoJobRelease
 	           if (partGrid.Selected.Rows.Count > 0)
 	            {
 	                partGrid.DeleteSelectedRows(true);
-	                // Deleted rows are accepted at once so they leave the table. PartList.Count,
-	                // which partSelected relies on, then drops for the next submit.
+	                // Deleted rows are accepted at once so they leave the table and the next submit.
 	                this.dsPartList.AcceptChanges();
 	            }
 			}
@@ -753,13 +751,12 @@ namespace Erp.UI.Proc.AutoJobRelease
         #region preSubmit
         /// <summary>
         /// The filter grids are copied into the parameter row just before every run, agent submit
-        /// or task save, because the server reads only the parameter columns. A list is written
-        /// only when its grid has rows; for an empty grid the column keeps whatever value it
-        /// already held.
+        /// or task save, because the server reads only the parameter columns. An empty grid
+        /// writes an empty list, so rows deleted from it no longer narrow the run.
         /// </summary>
         private void preSubmit()
         {
-            if (this.partSelected)
+            if (this.dsPartList != null)
             {
                 string list = "";
                 // The list is built from the PartNum values of every row in the part grid.
@@ -768,7 +765,7 @@ namespace Erp.UI.Proc.AutoJobRelease
                 ReportParmsView.dataView[ReportParmsView.Row]["PartList"] = list;
                 TranEndEdit(ReportParmsView.dataView[ReportParmsView.Row]);
             }
-            if (this.plantSelected)
+            if (this.dsPlantList != null)
             {
                 string list = "";
                 list = EpiReportFunctions.CreateList(this.dsPlantList.PlantList, "Plant");
@@ -776,7 +773,7 @@ namespace Erp.UI.Proc.AutoJobRelease
                 ReportParmsView.dataView[ReportParmsView.Row]["PlantList"] = list;
                 TranEndEdit(ReportParmsView.dataView[ReportParmsView.Row]);
             }
-            if (this.prodGrupSelected)
+            if (this.dsProdGrupList != null)
             {
                 string list = "";
                 list = EpiReportFunctions.CreateList(this.dsProdGrupList.ProdGrupList, "ProdCode");
@@ -784,7 +781,7 @@ namespace Erp.UI.Proc.AutoJobRelease
                 ReportParmsView.dataView[ReportParmsView.Row]["ProdGrupList"] = list;
                 TranEndEdit(ReportParmsView.dataView[ReportParmsView.Row]);
             }
-            if (this.plannerSelected)
+            if (this.dsPersonList != null)
             {
                 string list = "";
                 list = EpiReportFunctions.CreateList(this.dsPersonList.PersonList, "PersonID");
