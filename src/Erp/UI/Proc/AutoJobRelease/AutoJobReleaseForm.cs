@@ -231,30 +231,30 @@ namespace Erp.UI.Proc.AutoJobRelease {
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool9 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PasteTool");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool5 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("HelpMenu");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool10 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AboutTool");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool103communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("NewTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool newTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("NewTool");
             Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool104communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool saveTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveTool");
             Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance18 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool105communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("DeleteTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool deleteTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("DeleteTool");
             Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool106communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ExitTool");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool107communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("CutTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool exitTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ExitTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool cutTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("CutTool");
             Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool108communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("CopyTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool copyTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("CopyTool");
             Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool109communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PasteTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool pasteTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PasteTool");
             Infragistics.Win.Appearance appearance25 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance26 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool110communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AboutTool");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool111communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool aboutTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AboutTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool printTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintTool");
             Infragistics.Win.Appearance appearance27 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance28 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool112communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintPreviewTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool printPreviewTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintPreviewTool");
             Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance30 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool47 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ToolsMenu");
@@ -264,15 +264,15 @@ namespace Erp.UI.Proc.AutoJobRelease {
             Infragistics.Win.UltraWinToolbars.ButtonTool refreshTranslationTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("RefreshTranslationTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool optionsTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("OptionsTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool resetLayoutsTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ResetLayoutsTool");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool118communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveCustomTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool saveCustomTool2 = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveCustomTool");
             Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool6 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("CustomizeTool", "");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool119communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("logoTool");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool120communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TransUIUtilTool");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool121communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("RefreshTranslationTool");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool122communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("OptionsTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool logoTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("logoTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool transUIUtilTool2 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TransUIUtilTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool refreshTranslationTool2 = new Infragistics.Win.UltraWinToolbars.ButtonTool("RefreshTranslationTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool optionsTool2 = new Infragistics.Win.UltraWinToolbars.ButtonTool("OptionsTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool primarySearchTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrimarySearchTool");
             Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool124communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ResetLayoutsTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool resetLayoutsTool2 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ResetLayoutsTool");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool48 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("NewMenuTool");
             Infragistics.Win.UltraWinToolbars.ControlContainerTool controlContainerTool1 = new Infragistics.Win.UltraWinToolbars.ControlContainerTool("NavigationTool");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool49 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ViewMenu");
@@ -280,7 +280,7 @@ namespace Erp.UI.Proc.AutoJobRelease {
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool51 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ActionsMenu");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool savemenutool = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("SaveMenuTool");
             Infragistics.Win.UltraWinToolbars.ButtonTool btnUndo = new Infragistics.Win.UltraWinToolbars.ButtonTool("UndoTool");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool126communitytool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("GenerateTool");
+            Infragistics.Win.UltraWinToolbars.ButtonTool generateTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("GenerateTool");
             this.mainPanel1 = new MainPanel();
             this.baseStatusBar = new Infragistics.Win.UltraWinStatusBar.UltraStatusBar();
             this.baseDockManager = new Infragistics.Win.UltraWinDock.UltraDockManager(this.components);
@@ -489,62 +489,62 @@ namespace Erp.UI.Proc.AutoJobRelease {
             buttonTool10});
             popupMenuTool5.ForceApplyResources = "SharedPropsInternal";
             appearance15.Image = 0;
-            buttonTool103communitytool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance15;
+            newTool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance15;
             appearance16.Image = 0;
-            buttonTool103communitytool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance16;
-            resources.ApplyResources(buttonTool103communitytool1.SharedPropsInternal, "buttonTool103.SharedPropsInternal");
-            buttonTool103communitytool1.ForceApplyResources = "SharedPropsInternal";
+            newTool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance16;
+            resources.ApplyResources(newTool1.SharedPropsInternal, "buttonTool103.SharedPropsInternal");
+            newTool1.ForceApplyResources = "SharedPropsInternal";
             appearance17.Image = 2;
-            buttonTool104communitytool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance17;
+            saveTool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance17;
             appearance18.Image = 2;
-            buttonTool104communitytool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance18;
-            resources.ApplyResources(buttonTool104communitytool1.SharedPropsInternal, "buttonTool104.SharedPropsInternal");
-            buttonTool104communitytool1.ForceApplyResources = "SharedPropsInternal";
+            saveTool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance18;
+            resources.ApplyResources(saveTool1.SharedPropsInternal, "buttonTool104.SharedPropsInternal");
+            saveTool1.ForceApplyResources = "SharedPropsInternal";
             appearance19.Image = 3;
-            buttonTool105communitytool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance19;
+            deleteTool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance19;
             appearance20.Image = 3;
-            buttonTool105communitytool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance20;
-            resources.ApplyResources(buttonTool105communitytool1.SharedPropsInternal, "buttonTool105.SharedPropsInternal");
-            buttonTool105communitytool1.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlDel;
-            buttonTool105communitytool1.ForceApplyResources = "SharedPropsInternal";
-            resources.ApplyResources(buttonTool106communitytool1.SharedPropsInternal, "buttonTool106.SharedPropsInternal");
-            buttonTool106communitytool1.ForceApplyResources = "SharedPropsInternal";
+            deleteTool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance20;
+            resources.ApplyResources(deleteTool1.SharedPropsInternal, "buttonTool105.SharedPropsInternal");
+            deleteTool1.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlDel;
+            deleteTool1.ForceApplyResources = "SharedPropsInternal";
+            resources.ApplyResources(exitTool1.SharedPropsInternal, "buttonTool106.SharedPropsInternal");
+            exitTool1.ForceApplyResources = "SharedPropsInternal";
             appearance21.Image = 4;
-            buttonTool107communitytool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance21;
+            cutTool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance21;
             appearance22.Image = 4;
-            buttonTool107communitytool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance22;
-            resources.ApplyResources(buttonTool107communitytool1.SharedPropsInternal, "buttonTool107.SharedPropsInternal");
-            buttonTool107communitytool1.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlX;
-            buttonTool107communitytool1.ForceApplyResources = "SharedPropsInternal";
+            cutTool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance22;
+            resources.ApplyResources(cutTool1.SharedPropsInternal, "buttonTool107.SharedPropsInternal");
+            cutTool1.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlX;
+            cutTool1.ForceApplyResources = "SharedPropsInternal";
             appearance23.Image = 5;
-            buttonTool108communitytool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance23;
+            copyTool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance23;
             appearance24.Image = 5;
-            buttonTool108communitytool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance24;
-            resources.ApplyResources(buttonTool108communitytool1.SharedPropsInternal, "buttonTool108.SharedPropsInternal");
-            buttonTool108communitytool1.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlC;
-            buttonTool108communitytool1.ForceApplyResources = "SharedPropsInternal";
+            copyTool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance24;
+            resources.ApplyResources(copyTool1.SharedPropsInternal, "buttonTool108.SharedPropsInternal");
+            copyTool1.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlC;
+            copyTool1.ForceApplyResources = "SharedPropsInternal";
             appearance25.Image = 6;
-            buttonTool109communitytool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance25;
+            pasteTool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance25;
             appearance26.Image = 6;
-            buttonTool109communitytool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance26;
-            resources.ApplyResources(buttonTool109communitytool1.SharedPropsInternal, "buttonTool109.SharedPropsInternal");
-            buttonTool109communitytool1.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlV;
-            buttonTool109communitytool1.ForceApplyResources = "SharedPropsInternal";
-            resources.ApplyResources(buttonTool110communitytool1.SharedPropsInternal, "buttonTool110.SharedPropsInternal");
-            buttonTool110communitytool1.ForceApplyResources = "SharedPropsInternal";
+            pasteTool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance26;
+            resources.ApplyResources(pasteTool1.SharedPropsInternal, "buttonTool109.SharedPropsInternal");
+            pasteTool1.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlV;
+            pasteTool1.ForceApplyResources = "SharedPropsInternal";
+            resources.ApplyResources(aboutTool1.SharedPropsInternal, "buttonTool110.SharedPropsInternal");
+            aboutTool1.ForceApplyResources = "SharedPropsInternal";
             appearance27.Image = 8;
-            buttonTool111communitytool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance27;
+            printTool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance27;
             appearance28.Image = 8;
-            buttonTool111communitytool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance28;
-            resources.ApplyResources(buttonTool111communitytool1.SharedPropsInternal, "buttonTool111.SharedPropsInternal");
-            buttonTool111communitytool1.ForceApplyResources = "SharedPropsInternal";
+            printTool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance28;
+            resources.ApplyResources(printTool1.SharedPropsInternal, "buttonTool111.SharedPropsInternal");
+            printTool1.ForceApplyResources = "SharedPropsInternal";
             appearance29.Image = 7;
-            buttonTool112communitytool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance29;
+            printPreviewTool1.SharedPropsInternal.AppearancesLarge.Appearance = appearance29;
             appearance30.Image = 7;
-            buttonTool112communitytool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance30;
-            resources.ApplyResources(buttonTool112communitytool1.SharedPropsInternal, "buttonTool112.SharedPropsInternal");
-            buttonTool112communitytool1.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlShiftP;
-            buttonTool112communitytool1.ForceApplyResources = "SharedPropsInternal";
+            printPreviewTool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance30;
+            resources.ApplyResources(printPreviewTool1.SharedPropsInternal, "buttonTool112.SharedPropsInternal");
+            printPreviewTool1.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlShiftP;
+            printPreviewTool1.ForceApplyResources = "SharedPropsInternal";
             popupMenuTool47.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
             resources.ApplyResources(popupMenuTool47.SharedPropsInternal, "popupMenuTool41.SharedPropsInternal");
             customizeTool1.MenuDisplayStyle = Infragistics.Win.UltraWinToolbars.StateButtonMenuDisplayStyle.InheritFromTool;
@@ -556,24 +556,24 @@ namespace Erp.UI.Proc.AutoJobRelease {
             optionsTool1,
             resetLayoutsTool1});
             popupMenuTool47.ForceApplyResources = "SharedPropsInternal";
-            resources.ApplyResources(buttonTool118communitytool1.SharedPropsInternal, "buttonTool118.SharedPropsInternal");
-            buttonTool118communitytool1.ForceApplyResources = "SharedPropsInternal";
+            resources.ApplyResources(saveCustomTool2.SharedPropsInternal, "buttonTool118.SharedPropsInternal");
+            saveCustomTool2.ForceApplyResources = "SharedPropsInternal";
             stateButtonTool6.MenuDisplayStyle = Infragistics.Win.UltraWinToolbars.StateButtonMenuDisplayStyle.InheritFromTool;
             resources.ApplyResources(stateButtonTool6.SharedPropsInternal, "stateButtonTool6.SharedPropsInternal");
             stateButtonTool6.ForceApplyResources = "SharedPropsInternal";
-            resources.ApplyResources(buttonTool119communitytool1.SharedPropsInternal, "buttonTool119.SharedPropsInternal");
-            buttonTool119communitytool1.ForceApplyResources = "SharedPropsInternal";
-            resources.ApplyResources(buttonTool120communitytool1.SharedPropsInternal, "buttonTool120.SharedPropsInternal");
-            buttonTool120communitytool1.ForceApplyResources = "SharedPropsInternal";
-            resources.ApplyResources(buttonTool121communitytool1.SharedPropsInternal, "buttonTool121.SharedPropsInternal");
-            buttonTool121communitytool1.ForceApplyResources = "SharedPropsInternal";
-            resources.ApplyResources(buttonTool122communitytool1.SharedPropsInternal, "buttonTool122.SharedPropsInternal");
-            buttonTool122communitytool1.ForceApplyResources = "SharedPropsInternal";
+            resources.ApplyResources(logoTool1.SharedPropsInternal, "buttonTool119.SharedPropsInternal");
+            logoTool1.ForceApplyResources = "SharedPropsInternal";
+            resources.ApplyResources(transUIUtilTool2.SharedPropsInternal, "buttonTool120.SharedPropsInternal");
+            transUIUtilTool2.ForceApplyResources = "SharedPropsInternal";
+            resources.ApplyResources(refreshTranslationTool2.SharedPropsInternal, "buttonTool121.SharedPropsInternal");
+            refreshTranslationTool2.ForceApplyResources = "SharedPropsInternal";
+            resources.ApplyResources(optionsTool2.SharedPropsInternal, "buttonTool122.SharedPropsInternal");
+            optionsTool2.ForceApplyResources = "SharedPropsInternal";
             appearance.Image = resources.GetObject("appearance17.Image");
             primarySearchTool1.SharedPropsInternal.AppearancesSmall.Appearance = appearance;
             primarySearchTool1.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.ImageOnlyOnToolbars;
-            resources.ApplyResources(buttonTool124communitytool1.SharedPropsInternal, "buttonTool124.SharedPropsInternal");
-            buttonTool124communitytool1.ForceApplyResources = "SharedPropsInternal";
+            resources.ApplyResources(resetLayoutsTool2.SharedPropsInternal, "buttonTool124.SharedPropsInternal");
+            resetLayoutsTool2.ForceApplyResources = "SharedPropsInternal";
             popupMenuTool48.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.DoubleArrow;
             resources.ApplyResources(controlContainerTool1.SharedPropsInternal, "controlContainerTool3.SharedPropsInternal");
             controlContainerTool1.ForceApplyResources = "SharedPropsInternal";
@@ -594,31 +594,31 @@ namespace Erp.UI.Proc.AutoJobRelease {
             resources.ApplyResources(btnUndo.SharedPropsInternal, "buttonTool125.SharedPropsInternal");
             btnUndo.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlZ;
             btnUndo.ForceApplyResources = "SharedPropsInternal";
-            resources.ApplyResources(buttonTool126communitytool1.SharedPropsInternal, "buttonTool126.SharedPropsInternal");
-            buttonTool126communitytool1.ForceApplyResources = "SharedPropsInternal";
+            resources.ApplyResources(generateTool1.SharedPropsInternal, "buttonTool126.SharedPropsInternal");
+            generateTool1.ForceApplyResources = "SharedPropsInternal";
             this.baseToolbarsManager.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             popupMenuTool3,
             popupMenuTool4,
             popupMenuTool5,
-            buttonTool103communitytool1,
-            buttonTool104communitytool1,
-            buttonTool105communitytool1,
-            buttonTool106communitytool1,
-            buttonTool107communitytool1,
-            buttonTool108communitytool1,
-            buttonTool109communitytool1,
-            buttonTool110communitytool1,
-            buttonTool111communitytool1,
-            buttonTool112communitytool1,
+            newTool1,
+            saveTool1,
+            deleteTool1,
+            exitTool1,
+            cutTool1,
+            copyTool1,
+            pasteTool1,
+            aboutTool1,
+            printTool1,
+            printPreviewTool1,
             popupMenuTool47,
-            buttonTool118communitytool1,
+            saveCustomTool2,
             stateButtonTool6,
-            buttonTool119communitytool1,
-            buttonTool120communitytool1,
-            buttonTool121communitytool1,
-            buttonTool122communitytool1,
+            logoTool1,
+            transUIUtilTool2,
+            refreshTranslationTool2,
+            optionsTool2,
             primarySearchTool1,
-            buttonTool124communitytool1,
+            resetLayoutsTool2,
             popupMenuTool48,
             controlContainerTool1,
             popupMenuTool49,
@@ -626,7 +626,7 @@ namespace Erp.UI.Proc.AutoJobRelease {
             popupMenuTool51,
             savemenutool,
             btnUndo,
-            buttonTool126communitytool1});
+            generateTool1});
             // 
             // _ReportForm_Toolbars_Dock_Area_Top
             // 
