@@ -69,7 +69,7 @@ namespace Erp.UI.Proc.AutoJobRelease
             Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinGrid.UltraGridBand grdColct = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
             Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
             this.grpFilter = new Ice.Lib.Framework.EpiGroupBox();
@@ -327,10 +327,10 @@ namespace Erp.UI.Proc.AutoJobRelease
             // 
             this.cboSchedule.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
             this.cboSchedule.DBColumn = "AgentSchedNum";
-            grdColct.ColHeadersVisible = false;
-            grdColct.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.None;
-            grdColct.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.None;
-            this.cboSchedule.DisplayLayout.BandsSerializer.Add(grdColct);
+            ultraGridBand1.ColHeadersVisible = false;
+            ultraGridBand1.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.None;
+            ultraGridBand1.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.None;
+            this.cboSchedule.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
             this.cboSchedule.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             this.cboSchedule.DropDownStyle = Infragistics.Win.UltraWinGrid.UltraComboStyle.DropDownList;
             this.cboSchedule.EpiBinding = "ReportParam.AgentSchedNum";

@@ -47,7 +47,7 @@ namespace Erp.UI.Proc.AutoJobRelease
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			Infragistics.Win.UltraWinDock.DockAreaPane dockAreaPane1 = new Infragistics.Win.UltraWinDock.DockAreaPane((Infragistics.Win.UltraWinDock.DockedLocation)4, new System.Guid("0a3a98a0-7653-4117-b5de-c23a37cf9ab9"));
+			Infragistics.Win.UltraWinDock.DockAreaPane dockAreaPane1 = new Infragistics.Win.UltraWinDock.DockAreaPane(Infragistics.Win.UltraWinDock.DockedLocation.DockedBottom, new System.Guid("0a3a98a0-7653-4117-b5de-c23a37cf9ab9"));
 			Infragistics.Win.UltraWinDock.DockableControlPane dockableControlPane1 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("424298bb-3b2b-4451-8bce-e75c25b3e0ce"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("0a3a98a0-7653-4117-b5de-c23a37cf9ab9"), -1);
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FilterPanel));
 			Infragistics.Win.UltraWinDock.DockableControlPane dockableControlPane2 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("1d18abb6-b0aa-457d-9307-6696d146c95a"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("0a3a98a0-7653-4117-b5de-c23a37cf9ab9"), -1);
