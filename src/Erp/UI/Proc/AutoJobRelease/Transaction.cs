@@ -594,13 +594,10 @@ namespace Erp.UI.Proc.AutoJobRelease
 		
         protected override bool adapterGetNewParameters()
         {
-            bool canCont = true;
             // The filter tables are emptied before new parameters are fetched so no selection from
             // a previous task carries into a new one.
             clearFilters();
-            canCont = this.adapter.GetNewParameters();
-
-            return canCont;
+            return this.adapter.GetNewParameters();
         }
         #endregion
 
@@ -758,33 +755,29 @@ namespace Erp.UI.Proc.AutoJobRelease
         {
             if (this.dsPartList != null)
             {
-                string list = "";
                 // The list is built from the PartNum values of every row in the part grid.
-                list = EpiReportFunctions.CreateList(this.dsPartList.PartList, "PartNum");
+                string list = EpiReportFunctions.CreateList(this.dsPartList.PartList, "PartNum");
                 TranBeginEdit();
                 ReportParmsView.dataView[ReportParmsView.Row]["PartList"] = list;
                 TranEndEdit(ReportParmsView.dataView[ReportParmsView.Row]);
             }
             if (this.dsPlantList != null)
             {
-                string list = "";
-                list = EpiReportFunctions.CreateList(this.dsPlantList.PlantList, "Plant");
+                string list = EpiReportFunctions.CreateList(this.dsPlantList.PlantList, "Plant");
                 TranBeginEdit();
                 ReportParmsView.dataView[ReportParmsView.Row]["PlantList"] = list;
                 TranEndEdit(ReportParmsView.dataView[ReportParmsView.Row]);
             }
             if (this.dsProdGrupList != null)
             {
-                string list = "";
-                list = EpiReportFunctions.CreateList(this.dsProdGrupList.ProdGrupList, "ProdCode");
+                string list = EpiReportFunctions.CreateList(this.dsProdGrupList.ProdGrupList, "ProdCode");
                 TranBeginEdit();
                 ReportParmsView.dataView[ReportParmsView.Row]["ProdGrupList"] = list;
                 TranEndEdit(ReportParmsView.dataView[ReportParmsView.Row]);
             }
             if (this.dsPersonList != null)
             {
-                string list = "";
-                list = EpiReportFunctions.CreateList(this.dsPersonList.PersonList, "PersonID");
+                string list = EpiReportFunctions.CreateList(this.dsPersonList.PersonList, "PersonID");
                 TranBeginEdit();
                 ReportParmsView.dataView[ReportParmsView.Row]["PlannerList"] = list;
                 TranEndEdit(ReportParmsView.dataView[ReportParmsView.Row]);
